@@ -24,7 +24,7 @@ namespace Linux_Fan
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            var _resources = new System.ComponentModel.ComponentResourceManager(typeof(Form6));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(Form6));
             Label1 = new System.Windows.Forms.Label();
             PictureBox1 = new System.Windows.Forms.PictureBox();
             Button1 = new System.Windows.Forms.Button();
@@ -42,7 +42,7 @@ namespace Linux_Fan
             // 
             // PictureBox1
             // 
-            _PictureBox1.Image = (System.Drawing.Image)_resources.GetObject("PictureBox1.Image");
+            _PictureBox1.Image = (System.Drawing.Image)resources.GetObject("PictureBox1.Image");
             _PictureBox1.Location = new System.Drawing.Point(32, 121);
             _PictureBox1.Name = "PictureBox1";
             _PictureBox1.Size = new System.Drawing.Size(114, 117);
